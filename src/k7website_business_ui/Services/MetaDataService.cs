@@ -32,13 +32,13 @@ namespace k7website_business_ui.Services {
             // Keeps the path exactly as requested, with the region prefix and trailing slash.
             // Links are built from this value, while path is normalised only for the table lookup.
             // The query string is never part of either.
-            string cacheKey = path;
+            string requestPath = path;
             // Without UI_BASE_URL every link below is relative to the site root.
             string uiBaseUrl = _configuration["UI_BASE_URL"] ?? "";
 
             // Example: with base B, the request "/sg/about-us/" gives canonical B +
             // "/sg/about-us/", lookup path "/about-us" and InUrl B + "/in/about-us/".
-            pgData.CanonicalUrl = uiBaseUrl + cacheKey;
+            pgData.CanonicalUrl = uiBaseUrl + requestPath;
 
             // Trailing slashes are dropped so "/about-us/" and "/about-us" find the same entry.
             // TrimEnd removes all of them, and the root "/" is kept because its length is 1.
@@ -56,19 +56,19 @@ namespace k7website_business_ui.Services {
                 path = path.Replace("/in/", "/");
                 // The current region's link is the request path itself. The other two swap the
                 // region segment and keep the rest, trailing slash included.
-                pgData.InUrl = uiBaseUrl + cacheKey;
-                pgData.SgUrl = uiBaseUrl + cacheKey.Replace("/in/", "/sg/");
-                pgData.UsUrl = uiBaseUrl + cacheKey.Replace("/in/", "/us/");
+                pgData.InUrl = uiBaseUrl + requestPath;
+                pgData.SgUrl = uiBaseUrl + requestPath.Replace("/in/", "/sg/");
+                pgData.UsUrl = uiBaseUrl + requestPath.Replace("/in/", "/us/");
             } else if (path.StartsWith("/sg/")) {
                 path = path.Replace("/sg/", "/");
-                pgData.InUrl = uiBaseUrl + cacheKey.Replace("/sg/", "/in/");
-                pgData.SgUrl = uiBaseUrl + cacheKey;
-                pgData.UsUrl = uiBaseUrl + cacheKey.Replace("/sg/", "/us/");
+                pgData.InUrl = uiBaseUrl + requestPath.Replace("/sg/", "/in/");
+                pgData.SgUrl = uiBaseUrl + requestPath;
+                pgData.UsUrl = uiBaseUrl + requestPath.Replace("/sg/", "/us/");
             } else if (path.StartsWith("/us/")) {
                 path = path.Replace("/us/", "/");
-                pgData.InUrl = uiBaseUrl + cacheKey.Replace("/us/", "/in/");
-                pgData.SgUrl = uiBaseUrl + cacheKey.Replace("/us/", "/sg/");
-                pgData.UsUrl = uiBaseUrl + cacheKey;
+                pgData.InUrl = uiBaseUrl + requestPath.Replace("/us/", "/in/");
+                pgData.SgUrl = uiBaseUrl + requestPath.Replace("/us/", "/sg/");
+                pgData.UsUrl = uiBaseUrl + requestPath;
             } else {
                 // A path without a region prefix points each regional link at that region's home
                 // page, not at the same page.
